@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class UIPanelShop : MonoBehaviour
+{
+    public static List<string> _Update_shoplist = new();
+}
