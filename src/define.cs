@@ -12,11 +12,7 @@ public class define
 
     public void init_purchase() => _ispurchase = Store.purchases;
 
-    public void initialize()
-    {
-        _isEnableBanner = true;
-        _isEnableVideo = true;
-    }
+    public void initialize() => _isEnableBanner = _isEnableVideo = true;
 
     public void read_option() => _isSound = PlayerPrefs.GetString("SOUND") != "OFF";
 
@@ -30,7 +26,7 @@ public class define
             camera.aspect = (float)Screen.width / Screen.height;
     }
 
-    public void SendGoogleAnalytics(GAEvent gaEvent) => GoogleAnalytics.LogEvent(gaEvent);
+    public void SendGoogleAnalytics(GAEvent gaEvent) => gaEvent.Send();
 
     public void PlayWave(AudioSource source, AudioClip clip)
     {

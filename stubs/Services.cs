@@ -1,4 +1,5 @@
-// Plain stand-ins for NGUI, AutoFade, AdMob, Google Analytics and the store.
+// Plain stand-ins for NGUI, AutoFade, AdMob, Google Analytics, the store and the game's server.
+using PnixCommon;
 using UnityEngine;
 
 public class UIPanel : MonoBehaviour
@@ -7,7 +8,6 @@ public class UIPanel : MonoBehaviour
 
 public static class AutoFade
 {
-    // No renderer here: the level loads at once.
     public static void LoadLevel(string level, float fadeOutTime, float fadeInTime, Color color) =>
         Application.loadedLevelName = level;
 }
@@ -15,18 +15,23 @@ public static class AutoFade
 public class AdMob : MonoBehaviour
 {
     void initializeAdMob() =>
-        Console.WriteLine("ads banner " + define._isEnableBanner + " video " + define._isEnableVideo);
+        Console.WriteLine($"ads banner {define._isEnableBanner} video {define._isEnableVideo}");
 }
 
-public record GAEvent(string category, string action);
-
-public static class GoogleAnalytics
+public record GAEvent(string category, string action)
 {
-    public static void LogEvent(GAEvent gaEvent) => Console.WriteLine("analytics " + gaEvent.category + " " + gaEvent.action);
+    public void Send() => Console.WriteLine($"analytics {category} {action}");
 }
 
 public static class Store
 {
-    // Unpaid unless a test sets it.
     public static int purchases;
+}
+
+public static class GameServer
+{
+    public static bool banner, video;
+
+    public static string ResourceCheck(Dictionary<string, string> form) =>
+        AESEncryption.AES_encrypt($$"""{"result":1,"banner":"{{banner}}","video":"{{video}}"}""");
 }

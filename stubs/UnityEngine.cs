@@ -55,7 +55,7 @@ public class MonoBehaviour
 {
     public AudioSource audio = new();
 
-    // A WWW here is done when it is made, so the routine runs through at once.
+    // A WWW is done when made, so the routine runs through at once.
     public void StartCoroutine(IEnumerator routine)
     {
         while (routine.MoveNext())
@@ -68,11 +68,11 @@ public class GameObject
 {
     MonoBehaviour m_component;
 
-    public bool activeSelf;
-
     public GameObject(MonoBehaviour component) => m_component = component;
 
-    public void SetActive(bool value) => activeSelf = value;
+    public void SetActive(bool value)
+    {
+    }
 
     public void SendMessage(string methodName) =>
         m_component.GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Invoke(m_component, null);
@@ -100,9 +100,16 @@ public class WWWForm
 
 public class WWW
 {
+    public static Func<Dictionary<string, string>, string> server;
+
     public string text = "";
     public string error;
 
-    // No server answers here.
-    public WWW(string url, WWWForm form) => error = "no connection";
+    public WWW(string url, WWWForm form)
+    {
+        if (server == null)
+            error = "no connection";
+        else
+            text = server(form.fields);
+    }
 }

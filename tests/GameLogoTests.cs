@@ -2,13 +2,17 @@ using PnixCommon;
 using UnityEngine;
 using Xunit;
 
-public class GameLogoTests
+public class GameLogoTests : IDisposable
 {
-    [Fact]
-    public void OfflineTitleComesAtThreeSeconds()
+    public void Dispose()
     {
-        Assert.Equal(3f, Scene.Play(0.125f));
+        Store.purchases = 0;
+        WWW.server = null;
+        Application.internetReachability = NetworkReachability.NotReachable;
     }
+
+    [Fact]
+    public void OfflineTitleComesAtThreeSeconds() => Assert.Equal(3f, Scene.Play(0.125f));
 
     [Fact]
     public void GameIdIsTheEncryptedDeviceIdAndIsKept()
@@ -21,13 +25,23 @@ public class GameLogoTests
     }
 
     [Fact]
-    public void BannerGoesOffOnlyForAPlayerWhoPaid()
+    public void BannerGoesOffForAPlayerWhoPaid()
     {
-        Scene.Play(0.125f);
-        Assert.True(define._isEnableBanner);
         Store.purchases = 1;
         Scene.Play(0.125f);
-        Store.purchases = 0;
         Assert.False(define._isEnableBanner);
+    }
+
+    [Fact]
+    public void OnlineFlagsFollowTheServerReply()
+    {
+        Application.internetReachability = NetworkReachability.ReachableViaLocalAreaNetwork;
+        Assert.Equal(3.125f, Scene.Play(0.125f));
+        Assert.True(define._isEnableBanner && define._isEnableVideo);
+        GameServer.video = true;
+        WWW.server = GameServer.ResourceCheck;
+        Assert.Equal(3.125f, Scene.Play(0.125f));
+        Assert.False(define._isEnableBanner);
+        Assert.True(define._isEnableVideo);
     }
 }
