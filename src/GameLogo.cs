@@ -142,6 +142,7 @@ public class GameLogo : GameBasic
             m_state = 1;
             m_timer = 0;
         }
+        www.Dispose();
     }
     public override void play_wave(int idx)
     {

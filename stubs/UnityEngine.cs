@@ -55,7 +55,7 @@ public class MonoBehaviour
 {
     public AudioSource audio = new();
 
-    // A WWW is done when made, so the routine runs through at once.
+    // A WWW is done when made: the routine runs at once.
     public void StartCoroutine(IEnumerator routine)
     {
         while (routine.MoveNext())
@@ -111,5 +111,9 @@ public class WWW
             error = "no connection";
         else
             text = server(form.fields);
+    }
+
+    public void Dispose()
+    {
     }
 }
